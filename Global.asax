@@ -1,0 +1,1 @@
+<%@ Application Inherits="TestTab01.MvcApplication" %>

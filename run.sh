@@ -1,0 +1,5 @@
+#!/bin/bash
+cd "$(dirname "$0")"
+fastcgi-mono-server4 /applications=/:. /socket=tcp:127.0.0.1:9000 &
+trap 'kill $!' EXIT
+nginx -p "$PWD/" -c nginx.conf
